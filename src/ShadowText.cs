@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -55,7 +54,7 @@ public class ShadowText : MonoBehaviour
 		{
 			// Copies the label text every frame wrapped in a rich-text colour tag, so the shadow
 			// follows text changes.
-			@object.guiText.text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("<color=", color), ">"), this.guiText.text) + "</color>";
+			@object.guiText.text = "<color=" + color + ">" + this.guiText.text + "</color>";
 		}
 	}
 

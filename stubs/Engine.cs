@@ -1,17 +1,6 @@
-// Plain stand-ins for the Unity engine and Boo's runtime, with only what is called.
+// Plain stand-ins for the Unity engine, with only what is called.
 using System;
 using System.Collections.Generic;
-
-namespace Boo.Lang.Runtime
-{
-	public static class RuntimeServices
-	{
-		public static string op_Addition(string left, string right)
-		{
-			return left + right;
-		}
-	}
-}
 
 namespace UnityEngine
 {
