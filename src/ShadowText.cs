@@ -29,7 +29,7 @@ public class ShadowText : MonoBehaviour
 	{
 		if (actif)
 		{
-			@object = (GameObject)UnityEngine.Object.Instantiate((UnityEngine.Object)this.gameObject, this.transform.position, Quaternion.identity);
+			@object = (GameObject)UnityEngine.Object.Instantiate(this.gameObject, this.transform.position, Quaternion.identity);
 			((ShadowText)@object.GetComponent(typeof(ShadowText))).actif = false;
 			float num = this.transform.position.x + decalageX;
 			Vector3 vector = @object.transform.position;
@@ -50,7 +50,7 @@ public class ShadowText : MonoBehaviour
 
 	public virtual void Update()
 	{
-		if ((UnityEngine.Object)@object != (UnityEngine.Object)null)
+		if (@object != null)
 		{
 			// Copies the label text every frame wrapped in a rich-text colour tag, so the shadow
 			// follows text changes.
